@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+
+namespace TelneMex.Fonts
+{
+    public static class DefaultFontIndexFactory
+    {
+        public static IReadOnlyValue<int> Create(IEnumerable<Font> list)
+        {
+            return new FontInedxAdapter(
+                DefaultFontNameFacrory.Create(list),
+                list);
+        }
+        /// <summary>
+        /// Reports where the default font name sits in the list, or -1 when no font carries that
+        /// name.
+        /// </summary>
+        private class FontInedxAdapter: IReadOnlyValue<int>
+        {
+            private readonly IReadOnlyValue<string> _behaviour;
+            private readonly IEnumerable<Font> _list;
+            
+            public FontInedxAdapter(IReadOnlyValue<string> behaviour, IEnumerable<Font> list)
+            {
+                _behaviour = behaviour;
+                _list = list;
+            }
+            
+            public int Value
+            {
+                get
+                {
+                    // Rebuilt from the list on every read, so the index follows later changes to
+                    // the collection; unlike name lookup, this match is case-sensitive.
+                    return _list.ToList().FindIndex(new System.Predicate<Font>(x => x.name.Equals(_behaviour.Value)));
+                }
+            }
+        }
+    }
+}

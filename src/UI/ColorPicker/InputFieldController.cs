@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.Events;
+
+namespace TelneMex.UI.ColorPicker
+{
+    public class InputFieldController : MonoBehaviour
+    {
+        /// <summary>
+        /// Defaults to the centre; a serialized Inspector value replaces it.
+        /// </summary>
+        public Vector2 CaretPivot = new Vector2(0.5f, 0.5f);
+
+        #region MonoBehaviour
+
+        private void Update()
+        {
+        }
+        #endregion
+    }
+}
