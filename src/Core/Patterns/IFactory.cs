@@ -1,0 +1,7 @@
+namespace TelneMex.Core.Patterns
+{
+    public interface IFactory<TResult, TArgs>
+    {
+        TResult Create(TArgs args);
+    }
+}

@@ -1,0 +1,6 @@
+namespace TelneMex.ExportVideo
+{
+    public interface IVideoSettingsModel
+    {
+    }
+}

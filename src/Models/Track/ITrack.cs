@@ -1,0 +1,6 @@
+namespace TelneMex.Models.Track
+{
+    public interface ITrack
+    {
+    }
+}

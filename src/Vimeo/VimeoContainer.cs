@@ -1,0 +1,6 @@
+namespace TelneMex.Vimeo
+{
+    public class VimeoContainer
+    {
+    }
+}

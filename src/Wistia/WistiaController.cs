@@ -1,0 +1,6 @@
+namespace TelneMex.Wistia
+{
+    public class WistiaController
+    {
+    }
+}
