@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using TelneMex.Fonts;
+using UnityEngine;
+using Xunit;
+
+namespace TelneMex.Tests
+{
+    public class FontTests
+    {
+        private static List<Font> Fonts(params string[] names)
+        {
+            return names.Select(name => new Font(name)).ToList();
+        }
+
+        [Fact]
+        public void ModuleFindsThisMachinesFontsByNameElseTheDefault()
+        {
+            var module = FontModuleFactory.Create();
+            var fonts = module.FontCollection.ToList();
+
+            Assert.NotEmpty(fonts);
+            var defaultFont = fonts[module.DefaultFontIndex.Value];
+            Assert.Equal(module.DefaultFontName.Value, defaultFont.name);
+            Assert.Same(defaultFont, module.FontHolder.GetFont("No Such Font"));
+            Assert.Same(fonts.Last(), module.FontHolder.GetFont(fonts.Last().name.ToUpperInvariant()));
+        }
+
+        [Fact]
+        public void DefaultNamePrefersArialThenSegoeUiThenTheFirstFont()
+        {
+            Assert.Equal("Arial", DefaultFontNameFacrory.Create(Fonts("Segoe UI", "ARIAL")).Value);
+            Assert.Equal("Segoe UI", DefaultFontNameFacrory.Create(Fonts("Verdana", "Segoe UI")).Value);
+            Assert.Equal("Verdana", DefaultFontNameFacrory.Create(Fonts("Verdana", "Helvetica Neue")).Value);
+            Assert.Throws<InvalidOperationException>(() => DefaultFontNameFacrory.Create(Fonts()).Value);
+        }
+
+        [Fact]
+        public void DefaultIndexIsCaseSensitiveAndFollowsTheList()
+        {
+            var fonts = Fonts("Verdana", "arial");
+            var index = DefaultFontIndexFactory.Create(fonts);
+
+            Assert.Equal(-1, index.Value);
+            fonts.Add(new Font("Arial"));
+            Assert.Equal(2, index.Value);
+        }
+
+        [Fact]
+        public void HolderMatchesIgnoringCaseElseGivesTheDefault()
+        {
+            var fonts = Fonts("Verdana", "Arial");
+            var holder = FontHolderFactory.Create(fonts);
+
+            Assert.Same(fonts[0], holder.GetFont("VERDANA"));
+            Assert.Same(fonts[1], holder.GetFont("Unknown"));
+        }
+    }
+}
