@@ -28,22 +28,24 @@ namespace TelneMex.Tests
         }
 
         [Fact]
-        public void DefaultNamePrefersArialThenSegoeUiThenTheFirstFont()
+        public void DefaultNamePrefersArialThenSegoeUiOnWindowsElseHelveticaNeueThenTheFirstFont()
         {
+            var windows = OperatingSystem.IsWindows();
+
             Assert.Equal("Arial", DefaultFontNameFacrory.Create(Fonts("Segoe UI", "ARIAL")).Value);
-            Assert.Equal("Segoe UI", DefaultFontNameFacrory.Create(Fonts("Verdana", "Segoe UI")).Value);
-            Assert.Equal("Verdana", DefaultFontNameFacrory.Create(Fonts("Verdana", "Helvetica Neue")).Value);
+            Assert.Equal(windows ? "Segoe UI" : "Verdana", DefaultFontNameFacrory.Create(Fonts("Verdana", "Segoe UI")).Value);
+            Assert.Equal(windows ? "Verdana" : "Helvetica Neue", DefaultFontNameFacrory.Create(Fonts("Verdana", "Helvetica Neue")).Value);
             Assert.Throws<InvalidOperationException>(() => DefaultFontNameFacrory.Create(Fonts()).Value);
         }
 
         [Fact]
-        public void DefaultIndexIsCaseSensitiveAndFollowsTheList()
+        public void DefaultIndexIgnoresCaseAndFollowsTheList()
         {
             var fonts = Fonts("Verdana", "arial");
             var index = DefaultFontIndexFactory.Create(fonts);
 
-            Assert.Equal(-1, index.Value);
-            fonts.Add(new Font("Arial"));
+            Assert.Equal(1, index.Value);
+            fonts.Insert(0, new Font("Tahoma"));
             Assert.Equal(2, index.Value);
         }
 

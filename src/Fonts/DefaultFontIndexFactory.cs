@@ -32,8 +32,8 @@ namespace TelneMex.Fonts
                 get
                 {
                     // Rebuilt from the list on every read, so the index follows later changes to
-                    // the collection; unlike name lookup, this match is case-sensitive.
-                    return _list.ToList().FindIndex(new System.Predicate<Font>(x => x.name.Equals(_behaviour.Value)));
+                    // the collection; like name lookup, this match ignores case.
+                    return _list.ToList().FindIndex(new System.Predicate<Font>(x => string.Equals(x.name, _behaviour.Value, System.StringComparison.OrdinalIgnoreCase)));
                 }
             }
         }

@@ -148,7 +148,7 @@ namespace TelneMex.Fonts {
 
             #region IReadOnlyValue<string>
 
-            public string Value => Behaviour.Value;
+            public string Value => Environment.OSVersion.Platform == PlatformID.Win32NT ? Behaviour.Value : null;
 
             #endregion
         }
