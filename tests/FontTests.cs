@@ -32,10 +32,10 @@ namespace TelneMex.Tests
         {
             var windows = OperatingSystem.IsWindows();
 
-            Assert.Equal("Arial", DefaultFontNameFacrory.Create(Fonts("Segoe UI", "ARIAL")).Value);
-            Assert.Equal(windows ? "Segoe UI" : "Verdana", DefaultFontNameFacrory.Create(Fonts("Verdana", "Segoe UI")).Value);
-            Assert.Equal(windows ? "Verdana" : "Helvetica Neue", DefaultFontNameFacrory.Create(Fonts("Verdana", "Helvetica Neue")).Value);
-            Assert.Throws<InvalidOperationException>(() => DefaultFontNameFacrory.Create(Fonts()).Value);
+            Assert.Equal("Arial", DefaultFontNameFactory.Create(Fonts("Segoe UI", "ARIAL")).Value);
+            Assert.Equal(windows ? "Segoe UI" : "Verdana", DefaultFontNameFactory.Create(Fonts("Verdana", "Segoe UI")).Value);
+            Assert.Equal(windows ? "Verdana" : "Helvetica Neue", DefaultFontNameFactory.Create(Fonts("Verdana", "Helvetica Neue")).Value);
+            Assert.Throws<InvalidOperationException>(() => DefaultFontNameFactory.Create(Fonts()).Value);
         }
 
         [Fact]

@@ -9,7 +9,7 @@ namespace TelneMex.Fonts
         public static IReadOnlyValue<int> Create(IEnumerable<Font> list)
         {
             return new FontInedxAdapter(
-                DefaultFontNameFacrory.Create(list),
+                DefaultFontNameFactory.Create(list),
                 list);
         }
         /// <summary>

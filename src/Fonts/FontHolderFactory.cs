@@ -23,7 +23,7 @@ namespace TelneMex.Fonts
                 Next = new SwitchFontHolderDecorator()
                 {
                     Behaviour = mainFontHolderBehaviour,
-                    FontNameValue = DefaultFontNameFacrory.Create(listOfFonts)
+                    FontNameValue = DefaultFontNameFactory.Create(listOfFonts)
                 }
             };
         }

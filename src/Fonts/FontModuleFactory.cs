@@ -21,7 +21,7 @@ namespace TelneMex.Fonts
                 var mainBehaviour = new FontManager();
                 FontCollection = mainBehaviour;
                 FontHolder = mainBehaviour;
-                DefaultFontName = DefaultFontNameFacrory.Create(FontCollection);
+                DefaultFontName = DefaultFontNameFactory.Create(FontCollection);
                 DefaultFontIndex = DefaultFontIndexFactory.Create(FontCollection);
             }
 

@@ -8,7 +8,7 @@ namespace TelneMex.Fonts {
     /// <summary>
     /// Builds a fallback chain in which each step yields null to hand over to the next one.
     /// </summary>
-    public static class DefaultFontNameFacrory {
+    public static class DefaultFontNameFactory {
 
         #region Const
 
