@@ -8,7 +8,7 @@ namespace TelneMex.Fonts
     {
         public static IReadOnlyValue<int> Create(IEnumerable<Font> list)
         {
-            return new FontInedxAdapter(
+            return new FontIndexAdapter(
                 DefaultFontNameFactory.Create(list),
                 list);
         }
@@ -16,12 +16,12 @@ namespace TelneMex.Fonts
         /// Reports where the default font name sits in the list, or -1 when no font carries that
         /// name.
         /// </summary>
-        private class FontInedxAdapter: IReadOnlyValue<int>
+        private class FontIndexAdapter: IReadOnlyValue<int>
         {
             private readonly IReadOnlyValue<string> _behaviour;
             private readonly IEnumerable<Font> _list;
             
-            public FontInedxAdapter(IReadOnlyValue<string> behaviour, IEnumerable<Font> list)
+            public FontIndexAdapter(IReadOnlyValue<string> behaviour, IEnumerable<Font> list)
             {
                 _behaviour = behaviour;
                 _list = list;
