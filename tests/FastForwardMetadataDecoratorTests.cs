@@ -1,7 +1,7 @@
 using System.Diagnostics;
 using TelneMex.Core.Patterns;
 using TelneMex.ExportVideo;
-using TelneMex.ExportVideo.FastFowrard.Decorators;
+using TelneMex.ExportVideo.FastForward.Decorators;
 using Xunit;
 
 namespace TelneMex.Tests

@@ -4,7 +4,7 @@ using TelneMex.Core.Patterns;
 using TelneMex.Core.Patterns.Decorators;
 using TelneMex.Utils;
 
-namespace TelneMex.ExportVideo.FastFowrard.Decorators
+namespace TelneMex.ExportVideo.FastForward.Decorators
 {
     public class FastForwardMetadataDecorator : FactoryDecorator<ProcessStartInfo,IVideoSettingsModel>
 	{
