@@ -18,19 +18,12 @@ namespace TelneMex
         private VimeoContainer _vimeoContainer;
         [UsedImplicitly]
         private WistiaController _wistiaController;
-        
-        private static RemoteCertificateValidationCallback _certificateValidationCallback;
 
         private void Awake()
         {
-            if (_certificateValidationCallback == null)
-            {
-                _certificateValidationCallback = new RemoteCertificateValidationCallback(TrustCertificate);
-            }
-
             // This setting is process-wide and replaces any callback assigned earlier, so every
             // later HTTPS request goes through TrustCertificate.
-            ServicePointManager.ServerCertificateValidationCallback = _certificateValidationCallback;
+            ServicePointManager.ServerCertificateValidationCallback = TrustCertificate;
             // With productName "Player" and version "1.2" the title is "Player v.1.2".
             var title = Application.productName + " v." + Application.version;
             IWindow window = new UnityWindow { Title = title };

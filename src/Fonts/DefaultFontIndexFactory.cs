@@ -33,7 +33,7 @@ namespace TelneMex.Fonts
                 {
                     // Rebuilt from the list on every read, so the index follows later changes to
                     // the collection; like name lookup, this match ignores case.
-                    return _list.ToList().FindIndex(new System.Predicate<Font>(x => string.Equals(x.name, _behaviour.Value, System.StringComparison.OrdinalIgnoreCase)));
+                    return _list.ToList().FindIndex(x => string.Equals(x.name, _behaviour.Value, System.StringComparison.OrdinalIgnoreCase));
                 }
             }
         }
